@@ -334,11 +334,21 @@ public class Menu : MonoBehaviour
         }
     }
 
-    /// <summary>
-    /// Empty here, unlike the end screens, so calling it has no effect.
-    /// </summary>
+    // Função do som e trilha
     private void SomD()
     {
+        // Se som for igual a 0
+        if (som == 0)
+        {
+            // Instancia o som
+            Instantiate(somG);
+        }
+        // Se musica for igual a 0
+        if (musica == 0)
+        {
+            // Instancia a musica
+            Instantiate(somM);
+        }
     }
 
     /// <summary>
