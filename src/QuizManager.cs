@@ -1100,16 +1100,15 @@ public class QuizManager : MonoBehaviour
 		if (idioma != 1) {
 			dicaTexto = "A alternatica correta tem " + DicaArray.Length + " letras.\nComeçando por: " + DicaArray [0] + "\ne terminando com: " + DicaArray[DicaArray.Length - 1]+".";
 		} else {
-			dicaTexto = "The correct alternative has "+ DicaArray.Length +"letters. \n Starting with: " + DicaArray[0] + "\n ending with: " + DicaArray[DicaArray.Length - 1] +".";
+			dicaTexto = "The correct alternative has "+ DicaArray.Length +" letters. \n Starting with: " + DicaArray[0] + "\n ending with: " + DicaArray[DicaArray.Length - 1] +".";
 		}
 
 		//condições adicionais dependendo da seleção
 		if (idioma != 1) {
-			// No space is inserted between the name and the following text.
-			correct = "" + Questao [level] + "se refere a: " + Questao1 [level];
+			correct = "" + Questao [level] + " se refere a: " + Questao1 [level];
 			quest = "O que se refere a: " + Questao1 [level];
 		} else {
-			correct = "" + Questao [level] + "is related to: " + Questao2 [level];
+			correct = "" + Questao [level] + " is related to: " + Questao2 [level];
 			quest = "What is related to: " + Questao2 [level];
 		}
 

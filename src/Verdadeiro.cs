@@ -1172,7 +1172,7 @@ public class Verdadeiro : MonoBehaviour {
             dicaTexto = Questao[level];
             // correct is the explanation shown on the "correct" screen and always pairs the true
             // name with its description.
-            correct = Questao[level] + "se refere a: " + Questao1[level];
+            correct = Questao[level] + " se refere a: " + Questao1[level];
             if (correta == 1)
             {
                 quest = Questao[level].ToUpper() + " é referente a: " + Questao1[level];
@@ -1221,7 +1221,7 @@ public class Verdadeiro : MonoBehaviour {
 
             level = Random.Range(0, Questao.Length - 1);
             dicaTexto = Questao[level];
-            correct = Questao[level] + "is related to: " + Questao2[level];
+            correct = Questao[level] + " is related to: " + Questao2[level];
             if (correta == 1)
             {
                 quest = Questao[level].ToUpper() + " is related to: " + Questao2[level];
@@ -1238,12 +1238,12 @@ public class Verdadeiro : MonoBehaviour {
                 correct = "This is the signal for: " + dicaTexto;
                 if (correta == 1)
                 {
-                    quest = level.ToString() + "is related to:";
+                    quest = level.ToString() + " is related to:";
                 }
                 else if (correta == 2)
                 {
                     i = level + 1;
-                    quest = i.ToString() + "is related to:";
+                    quest = i.ToString() + " is related to:";
                 }
             }
         }
