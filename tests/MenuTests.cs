@@ -34,6 +34,12 @@ public class MenuTests : GameTest
     [InlineData("Selecao1", "Menu")]
     [InlineData("SelecaoConsulta", "Selecao1")]
     [InlineData("Tradutor", "Selecao1")]
+    [InlineData("Selecao", "Selecao1")]
+    [InlineData("SelecaoV", "Selecao1")]
+    [InlineData("SelecaoA", "Selecao1")]
+    [InlineData("GameOver", "Menu")]
+    [InlineData("GameOverV", "Menu")]
+    [InlineData("GameOverA", "Menu")]
     public void EscapeLeavesTheScreenWithoutSavingALanguage(string scene, string back)
     {
         Driver.Load(scene);
