@@ -9,10 +9,7 @@ public class QuizTests : GameTest
         PlayerPrefs.SetInt("idioma", 1);
     }
 
-    static string Question(string mode)
-    {
-        return (mode == "Quiz" ? "What is related to: " : "") + Field<string[]>("Questao2")[Field<int>("level")];
-    }
+    static string Question => "What is related to: " + Field<string[]>("Questao2")[Field<int>("level")];
 
     static void AnswerRight()
     {
@@ -48,7 +45,7 @@ public class QuizTests : GameTest
     public void AWrongAnswerCostsALifeAndReturnsToTheSameQuestion()
     {
         Driver.Load("Quiz");
-        string question = Question("Quiz");
+        string question = Question;
         int wrong = Field<int>("correta") % 3 + 1;
 
         AnswerWrong();
@@ -161,7 +158,7 @@ public class QuizTests : GameTest
         Tap("Skip question");
         Tap("Buy?");
         Assert.Equal(5, Field<int>("moneyI"));
-        Assert.StartsWith(Question("Quiz"), Shown);
+        Assert.StartsWith(Question, Shown);
         Assert.Equal(50, Field<int>("tempo"));
     }
 
