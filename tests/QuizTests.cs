@@ -220,7 +220,7 @@ public class QuizTests : GameTest
         Assert.Equal("Quiz", Driver.Scene);
         Assert.StartsWith("Select the number for this sign:", Shown);
         int level = Field<int>("level");
-        string[] options = Driver.Shown.Where(drawn => drawn.Kind == "button").Skip(1).Take(3).Select(drawn => drawn.Text).ToArray();
+        string[] options = Driver.Buttons.Skip(1).Take(3).Select(drawn => drawn.Text).ToArray();
         Assert.Equal(new[] { "" + level, "" + (level + 1), "" + (level + 2) }, options.OrderBy(int.Parse));
         AnswerRight();
         Assert.Contains("This is the signal for: " + level, Shown);

@@ -39,6 +39,7 @@ namespace UnityEngine
         /// <summary>The "+ name(Clone)" and "open url" lines, until the caller clears them.</summary>
         public static readonly List<string> Messages = new List<string>();
         public static List<Drawn> Shown { get; private set; } = new List<Drawn>();
+        public static List<Drawn> Buttons => Shown.Where(drawn => drawn.Kind == "button").ToList();
 
         internal static string requested;
         internal static bool escape;
@@ -103,7 +104,7 @@ namespace UnityEngine
         /// <summary>A frame with a tap on button number (from 1), at a point that no button drawn before it covers.</summary>
         public static bool Tap(int number)
         {
-            List<Rect> buttons = Shown.Where(drawn => drawn.Kind == "button").Select(drawn => drawn.Rect).ToList();
+            List<Rect> buttons = Buttons.Select(drawn => drawn.Rect).ToList();
             if (number < 1 || number > buttons.Count)
                 return false;
             Rect rect = buttons[number - 1];
@@ -124,7 +125,7 @@ namespace UnityEngine
         /// <summary>A frame with a tap on the first button whose trimmed text is label.</summary>
         public static bool Tap(string label)
         {
-            int index = Shown.Where(drawn => drawn.Kind == "button").ToList().FindIndex(drawn => drawn.Text.Trim() == label);
+            int index = Buttons.FindIndex(drawn => drawn.Text.Trim() == label);
             return index >= 0 && Tap(index + 1);
         }
 
