@@ -39,6 +39,18 @@ public abstract class GameTest : IDisposable
         Assert.True(Driver.Tap(label), "no button " + label + " in:\n" + Shown);
     }
 
+    /// <summary>Three wrong answers, each shown as Incorrect and continued but the last, which ends the round.</summary>
+    protected static void LoseAllLives(Action answerWrong)
+    {
+        for (int life = 3; life > 1; life--)
+        {
+            answerWrong();
+            Assert.Contains("Incorrect", Shown);
+            Tap("Continue");
+        }
+        answerWrong();
+    }
+
     /// <summary>A private field of the scene's first script, such as the answer of a random round.</summary>
     protected static T Field<T>(string name)
     {

@@ -36,13 +36,7 @@ public class ModeTests : GameTest
         Assert.Contains(names[level] + " is related to: " + description, Shown);
         Assert.Equal(1, PlayerPrefs.GetInt("correctV"));
         Tap("Continue");
-        for (int life = 3; life > 1; life--)
-        {
-            Tap(Verdict(false));
-            Assert.Contains("Incorrect", Shown);
-            Tap("Continue");
-        }
-        Tap(Verdict(false));
+        LoseAllLives(() => Tap(Verdict(false)));
 
         Assert.Equal("GameOverV", Driver.Scene);
         Assert.Equal(3, PlayerPrefs.GetInt("wrongV"));
@@ -79,13 +73,7 @@ public class ModeTests : GameTest
         Assert.Equal(Field<int>("tempo") / 10, points);
         Assert.Equal("", Field<string>("ii"));
         Tap("Continue");
-        for (int life = 3; life > 1; life--)
-        {
-            WriteWrong();
-            Assert.Contains("Incorrect", Shown);
-            Tap("Continue");
-        }
-        WriteWrong();
+        LoseAllLives(WriteWrong);
 
         Assert.Equal("GameOverA", Driver.Scene);
         Assert.Equal(3, PlayerPrefs.GetInt("wrongA"));

@@ -77,12 +77,7 @@ public class QuizTests : GameTest
         Driver.Load("Quiz");
         AnswerRight();
         Tap("Continue");
-        for (int life = 3; life > 1; life--)
-        {
-            AnswerWrong();
-            Tap("Continue");
-        }
-        AnswerWrong();
+        LoseAllLives(AnswerWrong);
 
         Assert.Equal("GameOver", Driver.Scene);
         Assert.Equal(5, PlayerPrefs.GetInt("pontos"));
