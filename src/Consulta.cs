@@ -162,7 +162,7 @@ public class Consulta : MonoBehaviour {
         GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height),prancheta);
 		// Name list. The divisors 10, 5, 3.33, 2.5, 2 and 1.667 place the six slots at about 10%,
 		// 20%, 30%, 40%, 50% and 60% of the screen height, each 1/11 of the height tall.
-		if(status == 0)
+		if(status == 0 && !SelecaoConsulta.a2)
 		{
 			// On the last page some slots pass the terminator. Those slots keep their previous
 			// text and are not drawn, because the same test guards the button below.
@@ -311,7 +311,7 @@ public class Consulta : MonoBehaviour {
 		
 		// Detail view. The name and its description are joined into one label in the upper third.
 		// Back returns to the list at the same page, and Menu loads the "Menu" scene.
-		if(status == 1)
+		if(status == 1 && !SelecaoConsulta.a2)
 		{
             // Background plates for Back at about 60% and Menu at about 70%. They match the button
             // rects below.
@@ -347,29 +347,29 @@ public class Consulta : MonoBehaviour {
             }
 		}//<--- Fim status=1
         
-        // Description-list mode, selected by SelecaoConsulta.a2. This block runs after the name
-        // block in the same pass, so its textures and buttons are drawn in the same rects on top
-        // of the name list or detail above.
+        // Description-list mode, selected by SelecaoConsulta.a2. It takes the place of the name
+        // list and detail above, which are drawn only while it is off.
         if(SelecaoConsulta.a2)
         {
-            // Same paging as the name list, but the slot text comes from Questao1. Any bound
-            // change made to one list has to be repeated here to keep the two in step.
+            // Same paging as the name list, but the slot text comes from Questao1, or Questao2 in
+            // English. Any bound change made to one list has to be repeated here to keep the two
+            // in step.
             if(status == 0)
             {
                 // Questao1 and Questao share the same length and terminator position, so these
                 // bounds produce the same pages as the name list.
                 if(a1 < Questao1.Length - 1)
-                    q1 = Questao1[a1];
+                    q1 = idioma != 1 ? Questao1[a1] : Questao2[a1];
                 if(a2 < Questao1.Length - 1)
-                    q2 = Questao1[a2];
+                    q2 = idioma != 1 ? Questao1[a2] : Questao2[a2];
                 if(a3 < Questao1.Length - 1)
-                    q3 = Questao1[a3];
+                    q3 = idioma != 1 ? Questao1[a3] : Questao2[a3];
                 if(a4 < Questao1.Length - 1)
-                    q4 = Questao1[a4];
+                    q4 = idioma != 1 ? Questao1[a4] : Questao2[a4];
                 if(a5 < Questao1.Length - 1)
-                    q5 = Questao1[a5];
+                    q5 = idioma != 1 ? Questao1[a5] : Questao2[a5];
                 if(a6 < Questao1.Length - 1)
-                    q6 = Questao1[a6];
+                    q6 = idioma != 1 ? Questao1[a6] : Questao2[a6];
                    
                     
                 if(a1 < Questao1.Length - 1)
@@ -502,11 +502,11 @@ public class Consulta : MonoBehaviour {
                 {
                     GUI.DrawTexture(new Rect(Screen.width/4f,(Screen.height/1.6667f),Screen.width/2,Screen.height/11),bt);
                     GUI.DrawTexture(new Rect(Screen.width/4f,(Screen.height/1.42518f),Screen.width/2,Screen.height/11),bt);
-                    // In this mode both language branches build the heading and the body from
-                    // Questao1. Only the joining phrase changes with idioma.
+                    // In this mode the heading names the entry and the body holds its description
+                    // in the chosen language.
                     if(idioma != 1)
                     {
-                        correct = Questao1[alternativa] + " \né referente a:\n";
+                        correct = Questao[alternativa] + " \né referente a:\n";
                         dicaTexto = Questao1[alternativa] + string.Empty;
                         // The heading takes the upper band with the title style, and the body
                         // starts at about 30% of the height with title2.
@@ -526,8 +526,8 @@ public class Consulta : MonoBehaviour {
                     }
                     else
                     {
-                        correct = Questao1[alternativa] + " \nis related to:\n";
-                        dicaTexto = Questao1[alternativa] + string.Empty;
+                        correct = Questao[alternativa] + " \nis related to:\n";
+                        dicaTexto = Questao2[alternativa] + string.Empty;
                         GUI.Label(new Rect(0,Screen.height/10f,Screen.width,Screen.height/3),correct,title);
                         GUI.Label(new Rect(0,Screen.height/3.33f,Screen.width,Screen.height/3),dicaTexto,title2);
                         

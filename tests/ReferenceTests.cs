@@ -64,7 +64,11 @@ public class ReferenceTests : GameTest
         Driver.Load("SelecaoConsulta");
         Tap("Numbers");
         Assert.Equal("Consulta", Driver.Scene);
-        Assert.Contains("[9] deus supremo do panteão Tupi Guarani.", Shown);
+        Assert.StartsWith("[1] Supreme god of the Tupi Guarani pantheon.", Shown);
+        Assert.Equal(8, Driver.Buttons.Count);
+        Tap("The god of love;");
+        Assert.Equal("Rudá \nis related to:\n\n The god of love;\nRudá \nis related to:\n\n[1] Back\n[2] Menu", Shown);
+        Tap("Back");
 
         Driver.Escape();
         Assert.Equal("SelecaoConsulta", Driver.Scene);
