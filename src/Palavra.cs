@@ -352,6 +352,11 @@ public class Palavra : MonoBehaviour
             idioma = PlayerPrefs.GetInt("idioma");
         }
 
+        if (PlayerPrefs.HasKey("level"))
+        {
+            level = PlayerPrefs.GetInt("level");
+        }
+        // nextQuestion then draws the question, so a saved level never replaces it.
         nextQuestion();
 
         // InvokeRepeating is scaled by Time.timeScale. Setting timeScale to 0 in CheckQuestion or
@@ -371,10 +376,6 @@ public class Palavra : MonoBehaviour
         if (PlayerPrefs.HasKey("money"))
         {
             moneyI = PlayerPrefs.GetInt("money");
-        }
-        if (PlayerPrefs.HasKey("level"))
-        {
-            level = PlayerPrefs.GetInt("level");
         }
         if (PlayerPrefs.HasKey("recordeA"))
         {
