@@ -824,6 +824,7 @@ public class Palavra : MonoBehaviour
                                             "Continuar", estiloPlus))
                 {
                     status = 0;
+                    OnResume();
                 }
 
                 if (GUI.Button(new Rect(0, Screen.height / 1.42518f,
@@ -844,6 +845,7 @@ public class Palavra : MonoBehaviour
                                             "Continue", estiloPlus))
                 {
                     status = 0;
+                    OnResume();
                 }
 
                 if (GUI.Button(new Rect(0, Screen.height / 1.42518f,

@@ -695,8 +695,9 @@ public class QuizManager : MonoBehaviour
 
 				if (GUI.Button (new Rect (0, Screen.height / 1.66667f, Screen.width, Screen.height / 11), "Continuar", stylo)) {
 					// After a wrong answer, going back shows the same question with the chosen
-					// slot marked wrong.
+					// slot marked wrong, and the countdown runs again.
 					status = 0;
+					OnResume ();
 
 				}
 
@@ -709,6 +710,7 @@ public class QuizManager : MonoBehaviour
 
 				if (GUI.Button (new Rect (0, Screen.height / 1.66667f, Screen.width, Screen.height / 11), "Continue", stylo)) {
 					status = 0;
+					OnResume ();
 
 				}
 

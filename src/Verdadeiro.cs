@@ -746,6 +746,7 @@ public class Verdadeiro : MonoBehaviour {
                 if (GUI.Button(new Rect(0f, Screen.height / 1.66667f, Screen.width, Screen.height / 11), "Continuar", textStyle))
                 {
                     status = 0;
+                    OnResume();
                 }
                 if (GUI.Button(new Rect(0f, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Menu", textStyle))
                 {
@@ -758,6 +759,7 @@ public class Verdadeiro : MonoBehaviour {
                 if (GUI.Button(new Rect(0f, Screen.height / 1.66667f, Screen.width, Screen.height / 11), "Continue", textStyle))
                 {
                     status = 0;
+                    OnResume();
                 }
                 if (GUI.Button(new Rect(0f, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Menu", textStyle))
                 {

@@ -39,7 +39,10 @@ public abstract class GameTest : IDisposable
         Assert.True(Driver.Tap(label), "no button " + label + " in:\n" + Shown);
     }
 
-    /// <summary>Three wrong answers, each shown as Incorrect and continued but the last, which ends the round.</summary>
+    /// <summary>
+    /// Three wrong answers, each shown as Incorrect and continued, with the countdown running again,
+    /// but the last, which ends the round.
+    /// </summary>
     protected static void LoseAllLives(Action answerWrong)
     {
         for (int life = 3; life > 1; life--)
@@ -47,6 +50,9 @@ public abstract class GameTest : IDisposable
             answerWrong();
             Assert.Contains("Incorrect", Shown);
             Tap("Continue");
+            int tempo = Field<int>("tempo");
+            Driver.Wait(1);
+            Assert.Equal(tempo - 1, Field<int>("tempo"));
         }
         answerWrong();
     }
