@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Game mode menu. Each button loads its mode's scene; Back and Escape go to "Menu".
+/// Game mode menu. Each button loads its mode's topic screen, or "Palavra", which has no topics;
+/// Back and Escape go to "Menu".
 /// </summary>
 public class Selecao1 : MonoBehaviour {
 
@@ -84,13 +85,13 @@ public class Selecao1 : MonoBehaviour {
 			// Only one scene load can happen per call, since the chain stops at the first pressed
 			// button.
 			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Consulta", fonte15)) {
-				Application.LoadLevel ("Consulta");
+				Application.LoadLevel ("SelecaoConsulta");
 			}else 
 			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Verdadeiro ou Falso", fonte15)) {
-				Application.LoadLevel ("Verdadeiro");
+				Application.LoadLevel ("SelecaoV");
 			}else 
 			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Alternativas", fonte15)) {
-				Application.LoadLevel ("Quiz");
+				Application.LoadLevel ("Selecao");
 			}else 
 			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 1.6667f, Screen.width, Screen.height / 11), "Escreva a palavra", fonte15)) {
 				Application.LoadLevel ("Palavra");
@@ -105,13 +106,13 @@ public class Selecao1 : MonoBehaviour {
 			{Application.LoadLevel ("Menu");
 			}
 			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Query", fonte15)) {
-				Application.LoadLevel ("Consulta");
+				Application.LoadLevel ("SelecaoConsulta");
 			}else 
 			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "True or False", fonte15)) {
-				Application.LoadLevel ("Verdadeiro");
+				Application.LoadLevel ("SelecaoV");
 			}else 
 			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Alternative", fonte15)) {
-				Application.LoadLevel ("Quiz");
+				Application.LoadLevel ("Selecao");
 			}else 
 			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 1.6667f, Screen.width, Screen.height / 11), "Write the word", fonte15)) {
 				Application.LoadLevel ("Palavra");

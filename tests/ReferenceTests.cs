@@ -4,9 +4,9 @@ using Xunit;
 public class ReferenceTests : GameTest
 {
     [Theory]
-    [InlineData("Query", "Consulta")]
-    [InlineData("True or False", "Verdadeiro")]
-    [InlineData("Alternative", "Quiz")]
+    [InlineData("Query", "SelecaoConsulta")]
+    [InlineData("True or False", "SelecaoV")]
+    [InlineData("Alternative", "Selecao")]
     [InlineData("Write the word", "Palavra")]
     [InlineData("Back", "Menu")]
     public void GameModeButtonsOpenTheirScenes(string button, string scene)
