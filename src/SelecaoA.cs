@@ -67,8 +67,9 @@ public class SelecaoA : MonoBehaviour {
 		GUI.Label (new Rect (0, Screen.height / 10f, Screen.width, Screen.height / 5), "Selecione o tema \ndas questões", versiculo);
 		//            x,               y,               width,        height
 		GUI.DrawTexture(new Rect(Screen.width/4f,Screen.height/1.25f,Screen.width/2,Screen.height/11),bt);
-		// Play is hidden until at least one flag is set, so "Palavra" never starts with no topic.
-		if (a1 || a2 || a3 || a4) {
+		// Play is hidden until a listed topic, a1 or a4, is set, so "Palavra" never starts with no
+		// topic. The blank rows below also flip a2 and a3, which have no label or check mark.
+		if (a1 || a4) {
 			GUI.DrawTexture(new Rect(Screen.width/4f,Screen.height/1.42518f,Screen.width/2,Screen.height/11),bt);
 			if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Jogar", fonte10))
 			{Application.LoadLevel ("Palavra");

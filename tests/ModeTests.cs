@@ -100,6 +100,9 @@ public class ModeTests : GameTest
     public void WordTopicsToggleOnTheirOwn()
     {
         Driver.Load("SelecaoA");
+        Assert.True(Driver.Tap(5));
+        Assert.DoesNotContain("Jogar", Shown);
+        Assert.True(Driver.Tap(6));
         Assert.DoesNotContain("Jogar", Shown);
         Tap("Abreviaturas");
         Tap("CID 10");
