@@ -45,8 +45,8 @@ public class Menu : MonoBehaviour
         // Any value other than 1 selects Portuguese.
         if (PlayerPrefs.HasKey("idioma")) { idioma = PlayerPrefs.GetInt("idioma"); }
 
-        // recebe dia atual
-        diaA = System.DateTime.Now.Day;
+        // recebe dia atual, contado desde o início do calendário, para que mês e ano também contem
+        diaA = (System.DateTime.Today - System.DateTime.MinValue).Days;
         // Se dia atual for diferente da salvo
         if (dia != diaA)
         {
@@ -64,9 +64,8 @@ public class Menu : MonoBehaviour
                 // four days.
                 me = 2; // Menu 2 
                 diaS += 1; // Dias seguidos recebe +1
-                // Only the day of the month is compared, not the month or year. So a login on the
-                // 31st followed by one on the 1st resets the streak, and the same day number a
-                // month later counts as already collected.
+                // Whole days are compared, so a login on the 31st followed by one on the 1st
+                // grows the streak, and the same day number a month later pays again.
                 moneyI += diaS; // Dinheiro acumula com dias seguidos
                 // The new day is saved before the panel is shown, so reloading the menu on the
                 // same day lands in the dia == diaA branch and pays nothing again.

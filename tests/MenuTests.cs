@@ -4,6 +4,9 @@ using Xunit;
 
 public class MenuTests : GameTest
 {
+    /// <summary>Today as the menu saves it under "dia": whole days since the calendar's start.</summary>
+    static int Today => (DateTime.Today - DateTime.MinValue).Days;
+
     static void English(int dia, int diaS, int money)
     {
         PlayerPrefs.SetInt("idioma", 1);
@@ -55,7 +58,7 @@ public class MenuTests : GameTest
     [InlineData("Statistics", "Pontuacao")]
     public void MenuButtonsPlayTheSoundAndOpenTheirScreens(string button, string scene)
     {
-        English(DateTime.Now.Day, 1, 0);
+        English(Today, 1, 0);
         PlayerPrefs.SetInt("musica", 1);
         Driver.Load("Menu");
         Assert.Equal(new[] { "+ banner(Clone)" }, Driver.Messages);
@@ -71,7 +74,7 @@ public class MenuTests : GameTest
     [Fact]
     public void QuitEndsTheGameAndEscapeAsksFirst()
     {
-        English(DateTime.Now.Day, 1, 0);
+        English(Today, 1, 0);
         Driver.Load("Menu");
         Driver.Escape();
         Assert.Contains("Are you sure you want to leave?", Shown);
@@ -94,12 +97,12 @@ public class MenuTests : GameTest
     [Fact]
     public void YesterdaysStartGrowsTheStreakAndPaysIt()
     {
-        English(DateTime.Now.Day - 1, 3, 10);
+        English(Today - 1, 3, 10);
         Driver.Load("Menu");
 
         Assert.Equal(14, PlayerPrefs.GetInt("money"));
         Assert.Equal(4, PlayerPrefs.GetInt("diaS"));
-        Assert.Equal(DateTime.Now.Day, PlayerPrefs.GetInt("dia"));
+        Assert.Equal(Today, PlayerPrefs.GetInt("dia"));
         Assert.Contains(" 4 days in a row and \nhave: 4 notes!", Shown);
         Tap("Collect!");
         Assert.Contains("[1] Play", Shown);
@@ -108,19 +111,19 @@ public class MenuTests : GameTest
     [Fact]
     public void AGapResetsTheStreakAndPaysOne()
     {
-        English(DateTime.Now.Day + 2, 3, 10);
+        English(Today - 2, 3, 10);
         Driver.Load("Menu");
 
         Assert.Equal(11, PlayerPrefs.GetInt("money"));
         Assert.Equal(1, PlayerPrefs.GetInt("diaS"));
-        Assert.Equal(DateTime.Now.Day, PlayerPrefs.GetInt("dia"));
+        Assert.Equal(Today, PlayerPrefs.GetInt("dia"));
         Assert.Contains(" 1 days in a row and \nhave: 1 notes!", Shown);
     }
 
     [Fact]
     public void TodaysSecondStartPaysNothing()
     {
-        English(DateTime.Now.Day, 3, 10);
+        English(Today, 3, 10);
         Driver.Load("Menu");
 
         Assert.Equal(10, PlayerPrefs.GetInt("money"));
