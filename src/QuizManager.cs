@@ -1135,10 +1135,11 @@ public class QuizManager : MonoBehaviour
 		// options and hint built above, while correta keeps the slot that was drawn.
 		if (Selecao.a2 == true) {
 			
-			// The number is 0..99. The two wrong options are always level + 1 and level + 2, so
-			// they can reach 101. For example, level 42 with correta 3 gives q1 = 44, q2 = 43, q3
-			// = 42.
+			// The number is 0..99. The two wrong options are the other numbers of a run of three
+			// from inicio that holds level at a random place, so they can reach 101. For example,
+			// level 42 in the run from 41 with correta 3 gives q1 = 41, q2 = 43, q3 = 42.
 			level = Random.Range (0, 100);
+			int inicio = System.Math.Max (0, level - Random.Range (0, 3));
 
 			// Here dicaTexto holds the bare number, so the bought hint shows the answer itself.
 			dicaTexto = level.ToString ();
@@ -1153,8 +1154,8 @@ public class QuizManager : MonoBehaviour
 
 			if (correta == 1) {
 				// The field i is reused as a temporary, which overwrites the value set in Start.
-				i = level + 1;
-				int v = level + 2;
+				i = inicio + (level - inicio + 1) % 3;
+				int v = inicio + (level - inicio + 2) % 3;
 
 				q1 = level.ToString ();
 				q2 = i.ToString ();
@@ -1163,8 +1164,8 @@ public class QuizManager : MonoBehaviour
 			}
 
 			else if (correta == 2) {
-				i = level + 1;
-				int v = level + 2;
+				i = inicio + (level - inicio + 1) % 3;
+				int v = inicio + (level - inicio + 2) % 3;
 
 				q2 = level.ToString ();
 				q1 = i.ToString ();
@@ -1172,8 +1173,8 @@ public class QuizManager : MonoBehaviour
 			}
 
 			else if (correta == 3) {
-				i = level + 1;
-				int v = level + 2;
+				i = inicio + (level - inicio + 1) % 3;
+				int v = inicio + (level - inicio + 2) % 3;
 
 				q3 = level.ToString ();
 				q1 = v.ToString ();

@@ -215,10 +215,22 @@ public class QuizTests : GameTest
         Assert.Equal("Quiz", Driver.Scene);
         Assert.StartsWith("Select the number for this sign:", Shown);
         int level = Field<int>("level");
-        string[] options = Driver.Buttons.Skip(1).Take(3).Select(drawn => drawn.Text).ToArray();
-        Assert.Equal(new[] { "" + level, "" + (level + 1), "" + (level + 2) }, options.OrderBy(int.Parse));
+        Assert.Equal(Enumerable.Range(NumberOptions()[0], 3), NumberOptions());
+        Assert.Contains(level, NumberOptions());
         AnswerRight();
         Assert.Contains("This is the signal for: " + level, Shown);
+
+        int load = 0;
+        do
+            Driver.Load("Quiz");
+        while (NumberOptions()[0] == Field<int>("level") && ++load < 100);
+        Assert.NotEqual(NumberOptions()[0], Field<int>("level"));
+    }
+
+    /// <summary>The three number options, smallest first.</summary>
+    static int[] NumberOptions()
+    {
+        return Driver.Buttons.Skip(1).Take(3).Select(drawn => int.Parse(drawn.Text)).OrderBy(number => number).ToArray();
     }
 
     [Theory]
