@@ -1395,9 +1395,8 @@ public class Palavra : MonoBehaviour
         }
         else if (status == 2)
         {
-            // Skip costs 2. With a balance of exactly 1, neither branch runs, so nothing is
-            // charged and the screen does not change.
-            if (moneyI == 0)
+            // Skip costs 2, so a balance of 1 also opens the no-notes screen.
+            if (moneyI < 2)
             {
                 statusO = status;
                 status = -4;

@@ -968,8 +968,8 @@ public class QuizManager : MonoBehaviour
 		// Compra is called from the purchase screens. status says which item is being bought: 1
 		// hint, 2 skip, 3 life, 4 ten seconds.
 		if (status == 1) {
-			// Only an empty balance leads to the out-of-notes screen. statusO keeps the item that
-			// was being bought.
+			// Only a balance below the item's price leads to the out-of-notes screen. statusO
+			// keeps the item that was being bought.
 			if (moneyI == 0) {
 				statusO = status;
 				status = -4;
@@ -980,7 +980,7 @@ public class QuizManager : MonoBehaviour
 				status = 11;
 			}
 		} else if (status == 2) {
-			if (moneyI == 0) {
+			if (moneyI < 2) {
 				statusO = status;
 				status = -4;
 			} else if (moneyI >= 2) {

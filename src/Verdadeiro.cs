@@ -1021,8 +1021,8 @@ public class Verdadeiro : MonoBehaviour {
 
     }
     /// <summary>
-    /// Spends coins for the offer named by the current status. When the balance is exactly 0 it
-    /// switches to the -4 screen instead. Coins only change in memory here and are not written back
+    /// Spends coins for the offer named by the current status. When the balance is below its price
+    /// it switches to the -4 screen instead. Coins only change in memory here and are not written back
     /// to PlayerPrefs.
     /// </summary>
     void Compra()
@@ -1042,7 +1042,7 @@ public class Verdadeiro : MonoBehaviour {
         }
         else if (status == 2)
         {
-            if (moneyI == 0)
+            if (moneyI < 2)
             {
                 statusO = status;
                 status = -4;

@@ -184,7 +184,7 @@ public class QuizTests : GameTest
     }
 
     [Fact]
-    public void ASkipWithOneNoteChangesNothing()
+    public void ASkipWithOneNoteOpensTheNoNotesScreen()
     {
         PlayerPrefs.SetInt("tentativas", 1);
         PlayerPrefs.SetInt("money", 1);
@@ -193,7 +193,7 @@ public class QuizTests : GameTest
         Driver.Escape();
         Tap("Skip question");
         Tap("Buy?");
-        Assert.Contains("Buy this for 2 notes?", Shown);
+        Assert.Contains("The notes are over!", Shown);
         Assert.Equal(1, Field<int>("moneyI"));
         Assert.Equal(level, Field<int>("level"));
     }
