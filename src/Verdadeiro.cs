@@ -1166,9 +1166,9 @@ public class Verdadeiro : MonoBehaviour {
             a3 = false;
             a4 = false;
 
-            // The upper bound Questao.Length - 1 is exclusive, so level is at most Length - 2.
-            // That keeps level + 1 a valid index for the false case below.
-            level = Random.Range(0, Questao.Length - 1);
+            // The upper bound Questao.Length - 2 is exclusive, so level is at most Length - 3.
+            // That keeps level + 1 a name, not the trailing "", for the false case below.
+            level = Random.Range(0, Questao.Length - 2);
             // dicaTexto is overwritten here with the name, so the true or false text set just
             // above never reaches the hint screen.
             dicaTexto = Questao[level];
@@ -1221,7 +1221,7 @@ public class Verdadeiro : MonoBehaviour {
             a3 = false;
             a4 = false;
 
-            level = Random.Range(0, Questao.Length - 1);
+            level = Random.Range(0, Questao.Length - 2);
             dicaTexto = Questao[level];
             correct = Questao[level] + " is related to: " + Questao2[level];
             if (correta == 1)
