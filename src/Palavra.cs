@@ -1609,9 +1609,9 @@ public class Palavra : MonoBehaviour
             GameOver();
         }
 
-        // Escape toggles pause in every status. The pause menu itself is only drawn while status
-        // is 0.
-        if (Input.GetKeyUp(KeyCode.Escape))
+        // Escape toggles pause in every status but the result screens, whose time stays frozen
+        // until Continue. The pause menu itself is only drawn while status is 0.
+        if (Input.GetKeyUp(KeyCode.Escape) && status != -1 && status != -2)
         {
             if (pause == true)
             {

@@ -1220,9 +1220,10 @@ public class QuizManager : MonoBehaviour
 		}
 
 		//DETECÇÃO ANDROID DE BT
-		if (Input.GetKeyUp (KeyCode.Escape))
+		if (Input.GetKeyUp (KeyCode.Escape) && status != -1 && status != -2)
 		{
-			// Escape toggles pause in any status. The pause overlay only draws while status is 0.
+			// Escape toggles pause in any status but the result screens, whose time stays frozen
+			// until Continue. The pause overlay only draws while status is 0.
 			if (pause == true) {
 				OnResume ();
 			} else if (pause == false) {

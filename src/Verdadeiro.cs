@@ -1309,8 +1309,9 @@ public class Verdadeiro : MonoBehaviour {
 		{
 			GameOver ();
 		}
-        // The Escape key, the Android back button in Unity, toggles the pause menu.
-        if(Input.GetKeyUp(KeyCode.Escape))
+        // The Escape key, the Android back button in Unity, toggles the pause menu, but not on
+        // the result screens, whose time stays frozen until Continue.
+        if(Input.GetKeyUp(KeyCode.Escape) && status != -1 && status != -2)
         {
             if (pause == true)
             {
