@@ -62,7 +62,7 @@ public class ModeTests : GameTest
     [Fact]
     public void WritingTheWordScoresAndWrongWordsEndInItsGameOver()
     {
-        PlayerPrefs.SetInt("level", 0);
+        PlayerPrefs.SetInt("level", 0); // a saved level must not replace the question drawn
         Driver.Load("Palavra");
         Assert.Contains(Field<string[]>("Questao2")[Field<int>("level")], Shown);
         foreach (char letter in Answer)
