@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class Palavra : MonoBehaviour
@@ -335,10 +334,6 @@ public class Palavra : MonoBehaviour
         string.Empty,
 
     };
-
-    public Palavra()
-    {
-    }
 
     /// <summary>
     /// Order matters here. nextQuestion sets the first question before the timer starts. The
@@ -1517,12 +1512,12 @@ public class Palavra : MonoBehaviour
         // The integer Random.Range excludes its upper bound, so indices run from 0 to Length - 2
         // and the trailing empty entry is never picked. The same question can come up twice in a
         // row.
-        level = UnityEngine.Random.Range(0, Questao.Length - 1);
+        level = Random.Range(0, Questao.Length - 1);
 
         conteudo = "1";
 
         // The integer Range(1, 5) yields 1 to 4.
-        correta = UnityEngine.Random.Range(1, 5);
+        correta = Random.Range(1, 5);
 
         // Built before the tip text, which reads its first and last characters. For "Tupã" the tip
         // says 4 letters, starting with T and ending with ã.
