@@ -320,7 +320,7 @@ public class Consulta : MonoBehaviour {
             if(idioma != 1)
             {
                 correct = Questao[alternativa] + " é referente a: ";
-                dicaTexto = Questao1[alternativa] + string.Empty;
+                dicaTexto = Questao1[alternativa];
                 GUI.Label(new Rect(0,Screen.height/10f,Screen.width,Screen.height/3),correct + dicaTexto,title);
                 if(GUI.Button(new Rect(0,Screen.height/1.66667f,Screen.width,Screen.height/11),"Voltar",title))
                 {
@@ -334,7 +334,7 @@ public class Consulta : MonoBehaviour {
             else
             {
                 correct = Questao[alternativa] + " is related to: ";
-                dicaTexto = Questao2[alternativa] + string.Empty;
+                dicaTexto = Questao2[alternativa];
                 GUI.Label(new Rect(0,Screen.height/10f,Screen.width,Screen.height/3),correct + dicaTexto,title);
                 if(GUI.Button(new Rect(0,Screen.height/1.66667f,Screen.width,Screen.height/11),"Back",title))
                 {
@@ -507,7 +507,7 @@ public class Consulta : MonoBehaviour {
                     if(idioma != 1)
                     {
                         correct = Questao[alternativa] + " \né referente a:\n";
-                        dicaTexto = Questao1[alternativa] + string.Empty;
+                        dicaTexto = Questao1[alternativa];
                         // The heading takes the upper band with the title style, and the body
                         // starts at about 30% of the height with title2.
                         GUI.Label(new Rect(0,Screen.height/10f,Screen.width,Screen.height/3),correct,title);
@@ -527,7 +527,7 @@ public class Consulta : MonoBehaviour {
                     else
                     {
                         correct = Questao[alternativa] + " \nis related to:\n";
-                        dicaTexto = Questao2[alternativa] + string.Empty;
+                        dicaTexto = Questao2[alternativa];
                         GUI.Label(new Rect(0,Screen.height/10f,Screen.width,Screen.height/3),correct,title);
                         GUI.Label(new Rect(0,Screen.height/3.33f,Screen.width,Screen.height/3),dicaTexto,title2);
                         

@@ -537,9 +537,9 @@ public class Palavra : MonoBehaviour
 
                 // ii is the text typed so far for this answer. It is shown just above the letter
                 // grid.
-                GUI.Label(new Rect(Screen.width / 15f, Screen.height / 3.33f, Screen.width / 1.111111f, Screen.height / 11), ii.ToString(), estiloPause);
+                GUI.Label(new Rect(Screen.width / 15f, Screen.height / 3.33f, Screen.width / 1.111111f, Screen.height / 11), ii, estiloPause);
 
-                GUI.Label(new Rect(0, Screen.height / 15f, Screen.width, Screen.height / 3), quest.ToString(), estiloQuest);
+                GUI.Label(new Rect(0, Screen.height / 15f, Screen.width, Screen.height / 3), quest, estiloQuest);
 
                 GUI.Label(new Rect((Screen.width / 3f), Screen.height / 1.1111f,
                             Screen.width, Screen.height / 11), pontos.ToString(), numeros);
@@ -1351,10 +1351,10 @@ public class Palavra : MonoBehaviour
         if (DicaArray.Length > indice)
         {
             // The leading space is a visual padding only. The appended text is the bare character.
-            if (GUI.Button(area, " " + DicaArray[indice].ToString(), estilo))
+            if (GUI.Button(area, " " + DicaArray[indice], estilo))
             {
                 cont++;
-                ii = ii + DicaArray[indice].ToString();
+                ii = ii + DicaArray[indice];
             }
         }
         else if (GUI.Button(area, " " + letra, estilo))

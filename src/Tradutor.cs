@@ -74,7 +74,7 @@ public class Tradutor : MonoBehaviour {
 		quest = GUI.TextField(new Rect(Screen.width / 4f, Screen.height /1.42518f, Screen.width/2, Screen.height/11), ii, estilo5);
 		ii = quest;
 		// Drawn after the field, so the preview shows the text from this same event.
-		GUI.Label(new Rect(0, Screen.height /15f, Screen.width, Screen.height / 1.4f), quest.ToString(), estilo4);				
+		GUI.Label(new Rect(0, Screen.height /15f, Screen.width, Screen.height / 1.4f), quest, estilo4);				
 		GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height /1.25f, Screen.width/2, Screen.height/11), bt);
 		if(idioma != 1){
 			if (GUI.Button(new Rect(0, Screen.height /1.25f, Screen.width, Screen.height/11), "Voltar", estiloL2)) {  			
