@@ -43,20 +43,20 @@ public Texture2D bt;
         GUI.backgroundColor = Color.white;
         GUI.contentColor = Color.black;
         
-        GUIStyle a = new GUIStyle ("Label");
-        // Font sizes scale with screen height: at 1280 pixels tall this gives 64, b gives 85 and c
-        // gives 51.
-        a.fontSize = Screen.height / 20; // lag
-        a.alignment = TextAnchor.UpperCenter;
-        a.font = fonte;
-        GUIStyle b = new GUIStyle ("Label");
-        b.fontSize =  Screen.height / 15; // perg
-        b.alignment = TextAnchor.UpperCenter;
-        b.font = fonte;
-        // Style c is built but never used in the shown drawing code.
-        GUIStyle c = new GUIStyle ("Label");
-        c.fontSize = Screen.height / 25; //texto
-        c.font = fonte;
+        GUIStyle boxStyle = new GUIStyle ("Label");
+        // Font sizes scale with screen height: at 1280 pixels tall this gives 64, boxStyle3
+        // gives 85 and boxStyle2 gives 51.
+        boxStyle.fontSize = Screen.height / 20; // lag
+        boxStyle.alignment = TextAnchor.UpperCenter;
+        boxStyle.font = fonte;
+        GUIStyle boxStyle3 = new GUIStyle ("Label");
+        boxStyle3.fontSize =  Screen.height / 15; // perg
+        boxStyle3.alignment = TextAnchor.UpperCenter;
+        boxStyle3.font = fonte;
+        // boxStyle2 is built but never used.
+        GUIStyle boxStyle2 = new GUIStyle ("Label");
+        boxStyle2.fontSize = Screen.height / 25; //texto
+        boxStyle2.font = fonte;
 
 		GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), prancheta);
 
@@ -67,7 +67,7 @@ public Texture2D bt;
 		if (idioma != 1)
 		{
 	
-		GUI.Label(new Rect(0,Screen.height / 10, Screen.width,Screen.height / 3), "Ajuda", b);
+		GUI.Label(new Rect(0,Screen.height / 10, Screen.width,Screen.height / 3), "Ajuda", boxStyle3);
 
 	
 
@@ -87,29 +87,29 @@ public Texture2D bt;
 			   // at 1000 pixels they start at 200, 300, 400, 500 and 600.
 			   GUI.DrawTexture(new Rect(Screen.width/4, Screen.height/(1.66667f), Screen.width/2, Screen.height/11), bt);
 
-			   if (GUI.Button(new Rect(0,(Screen.height/5), Screen.width,Screen.height/11), "Objetivo", a))
+			   if (GUI.Button(new Rect(0,(Screen.height/5), Screen.width,Screen.height/11), "Objetivo", boxStyle))
 			   {
 			   me = 1;
 			   }
-			   if (GUI.Button(new Rect(0,(Screen.height/(3.33f)), Screen.width,Screen.height/11), "Modos de jogo", a))
+			   if (GUI.Button(new Rect(0,(Screen.height/(3.33f)), Screen.width,Screen.height/11), "Modos de jogo", boxStyle))
 			   {
 			   me = 2;
 			   }
-			   if (GUI.Button(new Rect(0,(Screen.height/2.5f), Screen.width,Screen.height/11), "Pausa", a))
+			   if (GUI.Button(new Rect(0,(Screen.height/2.5f), Screen.width,Screen.height/11), "Pausa", boxStyle))
 			   {
 			   me = 3;
 			   }
-			   if (GUI.Button(new Rect(0,(Screen.height/2), Screen.width,Screen.height/11), "Regra", a))
+			   if (GUI.Button(new Rect(0,(Screen.height/2), Screen.width,Screen.height/11), "Regra", boxStyle))
 			   {
 			   me = 4;
 			   }
 			   // This divisor is 1.6667 while the backdrop uses 1.66667; the gap is below one
 			   // pixel.
-			   if (GUI.Button(new Rect(0,(Screen.height/(1.6667f)), Screen.width,Screen.height/11), "Contato", a))
+			   if (GUI.Button(new Rect(0,(Screen.height/(1.6667f)), Screen.width,Screen.height/11), "Contato", boxStyle))
 			   {
 			   me = 5;
 			   }
-			   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Menu", a))
+			   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Menu", boxStyle))
 			   {
 			   // Leaving the topic list loads the scene by name, so a scene called Menu must be in
 			   // the build.
@@ -119,18 +119,18 @@ public Texture2D bt;
 		   else if (me ==1)
 		   {
 		   // Topic text starts at width/15 and is width*0.9 wide, close to a centered column.
-		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Este jogo foi criado para aprender e praticar os conhecimentos de mitologia com maior facilidade de uma forma divertida. ", a);
+		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Este jogo foi criado para aprender e praticar os conhecimentos de mitologia com maior facilidade de uma forma divertida. ", boxStyle);
 		   // Every topic returns with the same button at height/1.25, so the shared backdrop above
 		   // lines up with it.
-		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", a))
+		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", boxStyle))
 		   {
 		   me = 0; 
 		   }
 		   }
 		   else if (me == 2)
 		   {
-		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Consulta: consulte os conteúdos do quiz \n Alternativas: toque na resposta correta para a questão\n Verdadeiro ou falso: este enunciado esta correto ou é falso? \n Escreva a palavra: forme a resposta correta para a questão.", a);
-		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", a))
+		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Consulta: consulte os conteúdos do quiz \n Alternativas: toque na resposta correta para a questão\n Verdadeiro ou falso: este enunciado esta correto ou é falso? \n Escreva a palavra: forme a resposta correta para a questão.", boxStyle);
+		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", boxStyle))
 		   {
 		   me = 0; 
 		   }
@@ -139,16 +139,16 @@ public Texture2D bt;
 		   }
 	       else if (me == 3)
 		   {
-		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Na tela de pausa temos opções de pular a questão, dicas, obter mais tempo ou mais uma vida.", a);
-		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", a))
+		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Na tela de pausa temos opções de pular a questão, dicas, obter mais tempo ou mais uma vida.", boxStyle);
+		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", boxStyle))
 		   {
 		   me = 0; 
 		   }
 		   }
 		   else if (me == 4)
 		   {
-		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "A cada questão há o tempo de 50 segundos para responder, se o tempo ou as vidas acabarem é fim de jogo. ", a);
-		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", a))
+		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "A cada questão há o tempo de 50 segundos para responder, se o tempo ou as vidas acabarem é fim de jogo. ", boxStyle);
+		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", boxStyle))
 		   {
 		   me = 0; 
 		   }
@@ -157,8 +157,8 @@ public Texture2D bt;
 		   }
 		   else if (me == 5)
 		   {
-		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Qualquer dúvida ou sugestão envie um email para suporte@quizstudio.example", a);
-		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", a))
+		   GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Qualquer dúvida ou sugestão envie um email para suporte@quizstudio.example", boxStyle);
+		   if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Voltar", boxStyle))
 		   {
 		   me = 0; 
 		   }
@@ -170,7 +170,7 @@ public Texture2D bt;
 			{
 
 			// English branch, used only when idioma is exactly 1.
-			GUI.Label(new Rect(0,Screen.height / 10, Screen.width,Screen.height / 3), "Help", b);
+			GUI.Label(new Rect(0,Screen.height / 10, Screen.width,Screen.height / 3), "Help", boxStyle3);
 			GUI.DrawTexture(new Rect(Screen.width/4, Screen.height/(1.25f), Screen.width/2, Screen.height/11), bt);
 				if (me == 0)
 				{
@@ -179,35 +179,35 @@ public Texture2D bt;
 				GUI.DrawTexture(new Rect(Screen.width/4, Screen.height/2.5f, Screen.width/2, Screen.height/11), bt);
 				GUI.DrawTexture(new Rect(Screen.width/4, Screen.height/2, Screen.width/2, Screen.height/11), bt);
 				GUI.DrawTexture(new Rect(Screen.width/4, Screen.height/(1.66667f), Screen.width/2, Screen.height/11), bt);
-				if (GUI.Button(new Rect(0,(Screen.height/5), Screen.width,Screen.height/11), "Goal", a))
+				if (GUI.Button(new Rect(0,(Screen.height/5), Screen.width,Screen.height/11), "Goal", boxStyle))
 				{
 				me = 1;
 				}
-				if (GUI.Button(new Rect(0,(Screen.height/(3.33f)), Screen.width,Screen.height/11), "Game Modes", a))
+				if (GUI.Button(new Rect(0,(Screen.height/(3.33f)), Screen.width,Screen.height/11), "Game Modes", boxStyle))
 				{
 				me = 2;
 				}
-				if (GUI.Button(new Rect(0,(Screen.height/2.5f), Screen.width,Screen.height/11), "Pause", a))
+				if (GUI.Button(new Rect(0,(Screen.height/2.5f), Screen.width,Screen.height/11), "Pause", boxStyle))
 				{
 				me = 3;
 				}
-				if (GUI.Button(new Rect(0,(Screen.height/2), Screen.width,Screen.height/11), "Rules", a))
+				if (GUI.Button(new Rect(0,(Screen.height/2), Screen.width,Screen.height/11), "Rules", boxStyle))
 				{
 				me = 4;
 				}
-				if (GUI.Button(new Rect(0,(Screen.height/(1.6667f)), Screen.width,Screen.height/11), "Contact", a))
+				if (GUI.Button(new Rect(0,(Screen.height/(1.6667f)), Screen.width,Screen.height/11), "Contact", boxStyle))
 				{
 				me = 5;
 				}
-				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Menu", a))
+				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Menu", boxStyle))
 				{
 				Application.LoadLevel("Menu");
 				}
 				}
 			   else if (me ==1)
 				{
-				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "This game is designed to learn and practice the knowledge of Mythology with greater ease in a fun way. ", a);
-				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", a))
+				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "This game is designed to learn and practice the knowledge of Mythology with greater ease in a fun way. ", boxStyle);
+				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", boxStyle))
 				{
 				me = 0; 
 				}
@@ -215,8 +215,8 @@ public Texture2D bt;
 				else if (me == 2)
 				{
 				// The English page lists a Translator mode that the Portuguese page does not.
-				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Query: check the contents of the quiz \n Alternatives: Touch the correct answer for the question \n True or false: Is this statement correct or false? \nWrite the word: form the correct answer to the question \nTranslator: translate in spelled symbols the word you type", a);
-				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", a))
+				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Query: check the contents of the quiz \n Alternatives: Touch the correct answer for the question \n True or false: Is this statement correct or false? \nWrite the word: form the correct answer to the question \nTranslator: translate in spelled symbols the word you type", boxStyle);
+				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", boxStyle))
 				{
 				me = 0; 
 				}
@@ -225,16 +225,16 @@ public Texture2D bt;
 				}
 				 else if (me == 3)
 				{
-				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "On the pause screen we have options to skip the question, tips, get more time or more a life.", a);
-				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", a))
+				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "On the pause screen we have options to skip the question, tips, get more time or more a life.", boxStyle);
+				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", boxStyle))
 				{
 				me = 0; 
 				}
 				}
 				else if (me == 4)
 				{
-				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "With each question there is the time of 50 seconds to respond, if the time or the lives are over end of game.", a);
-				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", a))
+				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "With each question there is the time of 50 seconds to respond, if the time or the lives are over end of game.", boxStyle);
+				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", boxStyle))
 				{
 				me = 0; 
 				}
@@ -243,8 +243,8 @@ public Texture2D bt;
 				}
 				 else if (me == 5)
 				{
-				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Any questions or suggestions send an email to suporte@quizstudio.example", a);
-				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", a))
+				GUI.Label(new Rect(Screen.width/15,Screen.height/(5), Screen.width/(1.1111112f),Screen.height), "Any questions or suggestions send an email to suporte@quizstudio.example", boxStyle);
+				if (GUI.Button(new Rect(0,(Screen.height/(1.25f)), Screen.width,Screen.height/11), "Back", boxStyle))
 				{
 				me = 0; 
 		}

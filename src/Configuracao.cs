@@ -10,7 +10,7 @@ public Texture2D prancheta;
 public Texture2D bt;
 
 	/// <summary>
-	/// Many fields here are loaded in Start but never read by the code shown.
+	/// Many fields here are loaded in Start but never read here.
 	/// </summary>
 	private int mode;
 	private int idioma;
@@ -83,19 +83,19 @@ public Texture2D bt;
         GUI.backgroundColor = Color.white;
         GUI.contentColor = Color.black;
      
-        GUIStyle a = new GUIStyle ("Label");
-        a.fontSize = Screen.height / 20; 
+        GUIStyle boxStyle = new GUIStyle ("Label");
+        boxStyle.fontSize = Screen.height / 20; 
 		// Centered in the middle, unlike the help screen, so labels sit vertically inside each
 		// button row.
-		a.alignment = TextAnchor.MiddleCenter; 
-        a.font = fonte;
-        GUIStyle b = new GUIStyle ("Label");
-        b.fontSize = Screen.height / 15; 
-        b.alignment = TextAnchor.UpperCenter;
-        b.font = fonte;
-        GUIStyle c = new GUIStyle ("Label");
-        c.fontSize = Screen.height / 25; 
-        c.font = fonte;
+		boxStyle.alignment = TextAnchor.MiddleCenter; 
+        boxStyle.font = fonte;
+        GUIStyle boxStyle3 = new GUIStyle ("Label");
+        boxStyle3.fontSize = Screen.height / 15; 
+        boxStyle3.alignment = TextAnchor.UpperCenter;
+        boxStyle3.font = fonte;
+        GUIStyle boxStyle2 = new GUIStyle ("Label");
+        boxStyle2.fontSize = Screen.height / 25; 
+        boxStyle2.font = fonte;
 
 		GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), prancheta);
 		// Six backdrops match the six buttons drawn below, from height/5 down to height/1.42518.
@@ -111,8 +111,8 @@ public Texture2D bt;
 		// Each button shows the current language; tapping it toggles to the other one.
 		if (idioma != 1)
 		{
-			GUI.Label(new Rect(0,Screen.height / 10, Screen.width,Screen.height / 3), "Opções", b);
-			if(GUI.Button(new Rect(0,(Screen.height/(5)), Screen.width,Screen.height/(11)), "Idioma: Portugues", a))
+			GUI.Label(new Rect(0,Screen.height / 10, Screen.width,Screen.height / 3), "Opções", boxStyle3);
+			if(GUI.Button(new Rect(0,(Screen.height/(5)), Screen.width,Screen.height/(11)), "Idioma: Portugues", boxStyle))
 				{
 				idioma = 1;
 				// Saved at once so other scenes that read idioma in Start pick up the change.
@@ -120,36 +120,36 @@ public Texture2D bt;
 				}
 			// Button order on screen follows the y values, not the code order: Language, More
 			// Apps, Help, Rate, Facebook, Menu.
-			if(GUI.Button(new Rect(0,(Screen.height/(2)), Screen.width,Screen.height/(11)), "Avaliar", a))
+			if(GUI.Button(new Rect(0,(Screen.height/(2)), Screen.width,Screen.height/(11)), "Avaliar", boxStyle))
 				{
 				// OpenURL hands the link to the system, and the game keeps running underneath.
 				Application.OpenURL("https://play.google.com/store/apps/details?id=com.quizstudio.TupiQuiz");
 				}
-			if(GUI.Button(new Rect(0,(Screen.height/(2.5f)), Screen.width,Screen.height/(11)), "Ajuda", a))
+			if(GUI.Button(new Rect(0,(Screen.height/(2.5f)), Screen.width,Screen.height/(11)), "Ajuda", boxStyle))
 				{
 				Application.LoadLevel("Ajuda");
 				}
-			if(GUI.Button(new Rect(0,(Screen.height/(3.33f)), Screen.width,Screen.height/(11)), "Outros Apps", a))
+			if(GUI.Button(new Rect(0,(Screen.height/(3.33f)), Screen.width,Screen.height/(11)), "Outros Apps", boxStyle))
 				{
 				Application.OpenURL("https://play.google.com/store/apps/dev?id=0000000000000000000");
 				}
 
-			if(GUI.Button(new Rect(0,(Screen.height/(1.667f)), Screen.width,Screen.height/(11)), "Facebook", a))
+			if(GUI.Button(new Rect(0,(Screen.height/(1.667f)), Screen.width,Screen.height/(11)), "Facebook", boxStyle))
 				{
 				Application.OpenURL("https://www.facebook.com/quizstudio.example/");
 				}
 
 
-			if (GUI.Button(new Rect(0,(Screen.height/(1.42518f)), Screen.width,Screen.height/(11)), "Menu", a))
+			if (GUI.Button(new Rect(0,(Screen.height/(1.42518f)), Screen.width,Screen.height/(11)), "Menu", boxStyle))
 					{
 					Application.LoadLevel("Menu");
 					}
 		}
 		else
 		{
-			GUI.Label(new Rect(0,Screen.height / 10, Screen.width,Screen.height / 3), "Options", b);
+			GUI.Label(new Rect(0,Screen.height / 10, Screen.width,Screen.height / 3), "Options", boxStyle3);
 
-			if(GUI.Button(new Rect(0,(Screen.height/(5)), Screen.width,Screen.height/(11)), "Language: English", a))
+			if(GUI.Button(new Rect(0,(Screen.height/(5)), Screen.width,Screen.height/(11)), "Language: English", boxStyle))
 				{
 				// 0 is stored for Portuguese, while the other screens treat any value but 1 that
 				// way.
@@ -158,24 +158,24 @@ public Texture2D bt;
 				
 				}
 				
-				if(GUI.Button(new Rect(0,(Screen.height/(2)), Screen.width,Screen.height/(11)), "Rate", a))
+				if(GUI.Button(new Rect(0,(Screen.height/(2)), Screen.width,Screen.height/(11)), "Rate", boxStyle))
 				{
 				Application.OpenURL("https://play.google.com/store/apps/details?id=com.quizstudio.TupiQuiz");
 				}
-			if(GUI.Button(new Rect(0,(Screen.height/(2.5f)), Screen.width,Screen.height/(11)), "Help", a))
+			if(GUI.Button(new Rect(0,(Screen.height/(2.5f)), Screen.width,Screen.height/(11)), "Help", boxStyle))
 				{
 				Application.LoadLevel("Ajuda");
 				}
-			if(GUI.Button(new Rect(0,(Screen.height/(3.33f)), Screen.width,Screen.height/(11)), "More Apps", a))
+			if(GUI.Button(new Rect(0,(Screen.height/(3.33f)), Screen.width,Screen.height/(11)), "More Apps", boxStyle))
 				{
 				Application.OpenURL("https://play.google.com/store/apps/dev?id=0000000000000000000");
 				}
 
-			if(GUI.Button(new Rect(0,(Screen.height/(1.667f)), Screen.width,Screen.height/(11)), "Facebook", a))
+			if(GUI.Button(new Rect(0,(Screen.height/(1.667f)), Screen.width,Screen.height/(11)), "Facebook", boxStyle))
 				{
 				Application.OpenURL("https://www.facebook.com/quizstudio.example/");
 				}
-			if (GUI.Button(new Rect(0,(Screen.height/(1.42518f)), Screen.width,Screen.height/(11)), "Menu", a))
+			if (GUI.Button(new Rect(0,(Screen.height/(1.42518f)), Screen.width,Screen.height/(11)), "Menu", boxStyle))
 					{
 					Application.LoadLevel("Menu");
 					}

@@ -46,17 +46,17 @@ public class Over2 : MonoBehaviour {
 		// Default bg
 		GUI.backgroundColor = Color.white;
 		GUI.contentColor = Color.black;
-		GUIStyle s2 = new GUIStyle ("Label");
-		s2.fontSize = Screen.height / 20;
-		s2.alignment = TextAnchor.MiddleCenter;
-		s2.font = fonte;
-		GUIStyle s3 = new GUIStyle ("Label");
-		s3.fontSize = Screen.height / 15;
-		s3.alignment = TextAnchor.UpperCenter;
-		s3.font = fonte;
-		GUIStyle s4 = new GUIStyle ("Label");
-		s4.fontSize = Screen.height / 25;
-		s4.font = fonte;
+		GUIStyle boxStyle = new GUIStyle ("Label");
+		boxStyle.fontSize = Screen.height / 20;
+		boxStyle.alignment = TextAnchor.MiddleCenter;
+		boxStyle.font = fonte;
+		GUIStyle boxStyle3 = new GUIStyle ("Label");
+		boxStyle3.fontSize = Screen.height / 15;
+		boxStyle3.alignment = TextAnchor.UpperCenter;
+		boxStyle3.font = fonte;
+		GUIStyle boxStyle2 = new GUIStyle ("Label");
+		boxStyle2.fontSize = Screen.height / 25;
+		boxStyle2.font = fonte;
 
 
 
@@ -67,22 +67,22 @@ public class Over2 : MonoBehaviour {
 		GUI.DrawTexture (new Rect (Screen.width / 4f, Screen.height / 1.42518f, Screen.width/2, Screen.height / 11), bt);
 		// Any idioma other than 1 shows Portuguese, including the default 0 when no key is stored.
 		if (idioma != 1) {
-			GUI.Label (new Rect (0, Screen.height / 10, Screen.width, Screen.height / 3), "Fim de Jogo", s3);
-			GUI.Label (new Rect (0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Pontuaçao: " + pontos.ToString (), s2);
-			GUI.Label (new Rect (0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Recorde: " + recorde.ToString (), s2);
+			GUI.Label (new Rect (0, Screen.height / 10, Screen.width, Screen.height / 3), "Fim de Jogo", boxStyle3);
+			GUI.Label (new Rect (0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Pontuaçao: " + pontos.ToString (), boxStyle);
+			GUI.Label (new Rect (0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Recorde: " + recorde.ToString (), boxStyle);
 			// The else-if means at most one scene load per OnGUI pass.
-			if (GUI.Button (new Rect (0, Screen.height / 1.6667f, Screen.width, Screen.height / 11 ), "Tentar Novamente", s2)) {
+			if (GUI.Button (new Rect (0, Screen.height / 1.6667f, Screen.width, Screen.height / 11 ), "Tentar Novamente", boxStyle)) {
 				Application.LoadLevel ("Palavra");
-			} else if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Voltar", s2)) {
+			} else if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Voltar", boxStyle)) {
 				Application.LoadLevel ("Menu");
 			}
 		} else {
-			GUI.Label (new Rect (0, Screen.height / 10, Screen.width, Screen.height / 3), "GameOver", s3);
-			GUI.Label (new Rect (0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Score: " + pontos.ToString (), s2);
-			GUI.Label (new Rect (0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Highscore: " + recorde.ToString (), s2);
-			if (GUI.Button (new Rect (0, Screen.height / 1.6667f, Screen.width, Screen.height / 11), "Retry", s2)) {
+			GUI.Label (new Rect (0, Screen.height / 10, Screen.width, Screen.height / 3), "GameOver", boxStyle3);
+			GUI.Label (new Rect (0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Score: " + pontos.ToString (), boxStyle);
+			GUI.Label (new Rect (0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Highscore: " + recorde.ToString (), boxStyle);
+			if (GUI.Button (new Rect (0, Screen.height / 1.6667f, Screen.width, Screen.height / 11), "Retry", boxStyle)) {
 				Application.LoadLevel ("Palavra");
-			} else if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Back", s2)) {
+			} else if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Back", boxStyle)) {
 				Application.LoadLevel ("Menu");
 			}
 		}

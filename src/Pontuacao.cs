@@ -118,19 +118,20 @@ public class Pontuacao : MonoBehaviour {
 	{
         GUI.backgroundColor = Color.white;
         GUI.contentColor = Color.black;
-        // Font sizes follow screen height so text scales with resolution; at 1080 px high, s is
-        // 54, s1 is 72 and s2 is 43 (integer division drops the fraction).
-        GUIStyle s = new GUIStyle("Label");
-        s.fontSize = Screen.height / 20;
-        s.alignment = TextAnchor.MiddleCenter;
-        s.font = fonte;
-        GUIStyle s1 = new GUIStyle("Label");
-        s1.fontSize = Screen.height / 15;
-        s1.alignment = TextAnchor.UpperCenter;
-        s1.font = fonte;
-        GUIStyle s2 = new GUIStyle("Label");
-        s2.fontSize = Screen.height / 25;
-        s2.font = fonte;
+        // Font sizes follow screen height so text scales with resolution; at 1080 px high,
+        // boxStyle is 54, boxStyle3 is 72 and boxStyle2 is 43 (integer division drops the
+        // fraction).
+        GUIStyle boxStyle = new GUIStyle("Label");
+        boxStyle.fontSize = Screen.height / 20;
+        boxStyle.alignment = TextAnchor.MiddleCenter;
+        boxStyle.font = fonte;
+        GUIStyle boxStyle3 = new GUIStyle("Label");
+        boxStyle3.fontSize = Screen.height / 15;
+        boxStyle3.alignment = TextAnchor.UpperCenter;
+        boxStyle3.font = fonte;
+        GUIStyle boxStyle2 = new GUIStyle("Label");
+        boxStyle2.fontSize = Screen.height / 25;
+        boxStyle2.font = fonte;
         // The full-screen background is drawn first so the textures and labels after it appear on
         // top.
         GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), prancheta);
@@ -144,7 +145,7 @@ public class Pontuacao : MonoBehaviour {
                 // clickable buttons below span the full width, so the click area is wider than the
                 // picture.
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
-                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Estatisticas", s1);
+                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Estatisticas", boxStyle3);
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
                 // Y positions are height divided by a constant: 3.33 gives about 30%, 2.5 gives
                 // 40%, 2 gives 50% and 1.25 gives 80%; at 1080 px high they are 324, 432, 540 and
@@ -154,19 +155,19 @@ public class Pontuacao : MonoBehaviour {
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 2f, Screen.width / 2, Screen.height / 11), bt);
                 // The else-if chain means only one button can act per event, and a click changes
                 // status only on the following OnGUI call.
-                if (GUI.Button(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Alternativas", s))
+                if (GUI.Button(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Alternativas", boxStyle))
                 {
                     status = 1;
                 }
-                else if (GUI.Button(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Verdadeiro ou Falso", s))
+                else if (GUI.Button(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Verdadeiro ou Falso", boxStyle))
                 {
                     status = 2;
                 }
-                else if (GUI.Button(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 11), "Escreva a palavra", s))
+                else if (GUI.Button(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 11), "Escreva a palavra", boxStyle))
                 {
                     status = 3;
                 }
-                else if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Menu", s))
+                else if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Menu", boxStyle))
                 {
                     // Leaves the scene immediately; the statistics are read again from PlayerPrefs
                     // the next time it loads.
@@ -176,19 +177,19 @@ public class Pontuacao : MonoBehaviour {
             else if (status == 1)
             {
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
-                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Estatisticas", s1);
+                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Estatisticas", boxStyle3);
                 // Rows are spaced 10% of the height apart from 20% down; each label box is a fifth
                 // of the height and text is centred in it, so neighbouring boxes overlap without
                 // the text colliding.
-                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Número de tentativas: " + tentativas.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Número de acertos: " + correct.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Número de erros: " + wrong.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Última pontuação: " + pontos.ToString(), s);
+                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Número de tentativas: " + tentativas.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Número de acertos: " + correct.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Número de erros: " + wrong.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Última pontuação: " + pontos.ToString(), boxStyle);
                 // 1.66667 places this row at 60% of the height, 648 px on a 1080 px screen.
-                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Recorde: " + recorde.ToString(), s);
+                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Recorde: " + recorde.ToString(), boxStyle);
                 // Back shares the rectangle of the Menu button on the list page, so the same spot
                 // returns to the list here and leaves the scene there.
-                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", s))
+                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", boxStyle))
                 {
                     status = 0;
                 }
@@ -196,13 +197,13 @@ public class Pontuacao : MonoBehaviour {
             else if (status == 2)
             {
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
-                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Estatisticas", s1);
-                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Número de tentativas: " + tentativasV.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Número de acertos: " + correctV.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Número de erros: " + wrongV.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Última pontuação: " + pontosV.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Recorde: " + recordeV.ToString(), s);
-                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", s))
+                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Estatisticas", boxStyle3);
+                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Número de tentativas: " + tentativasV.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Número de acertos: " + correctV.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Número de erros: " + wrongV.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Última pontuação: " + pontosV.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Recorde: " + recordeV.ToString(), boxStyle);
+                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", boxStyle))
                 {
                     status = 0;
                 }
@@ -210,13 +211,13 @@ public class Pontuacao : MonoBehaviour {
             else if (status == 3)
             {
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
-                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Estatisticas", s1);
-                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Número de tentativas: " + tentativasA.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Número de acertos: " + correctA.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Número de erros: " + wrongA.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Última pontuação: " + pontosA.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Recorde: " + recordeA.ToString(), s);
-                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", s))
+                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Estatisticas", boxStyle3);
+                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Número de tentativas: " + tentativasA.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Número de acertos: " + correctA.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Número de erros: " + wrongA.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Última pontuação: " + pontosA.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Recorde: " + recordeA.ToString(), boxStyle);
+                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", boxStyle))
                 {
                     status = 0;
                 }
@@ -230,24 +231,24 @@ public class Pontuacao : MonoBehaviour {
             if (status == 0)
             {
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
-                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Statistics", s1);
+                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Statistics", boxStyle3);
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 3.33f, Screen.width / 2, Screen.height / 11), bt);
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 2.5f, Screen.width / 2, Screen.height / 11), bt);
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 2f, Screen.width / 2, Screen.height / 11), bt);
-                if (GUI.Button(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Alternatives", s))
+                if (GUI.Button(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Alternatives", boxStyle))
                 {
                     status = 1;
                 }
-                else if (GUI.Button(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 11), "True or false", s))
+                else if (GUI.Button(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 11), "True or false", boxStyle))
                 {
                     status = 2;
                 }
-                else if (GUI.Button(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 11), "Write the word", s))
+                else if (GUI.Button(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 11), "Write the word", boxStyle))
                 {
                     status = 3;
                 }
-                else if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", s))
+                else if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", boxStyle))
                 {
                     Application.LoadLevel("Menu");
                 }
@@ -255,13 +256,13 @@ public class Pontuacao : MonoBehaviour {
             else if (status == 1)
             {
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
-                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Statistics", s1);
-                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Number of attempts: " + tentativas.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Number of hits: " + correct.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Number of errors: " + wrong.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Last score: " + pontos.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Highscore: " + recorde.ToString(), s);
-                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", s))
+                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Statistics", boxStyle3);
+                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Number of attempts: " + tentativas.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Number of hits: " + correct.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Number of errors: " + wrong.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Last score: " + pontos.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Highscore: " + recorde.ToString(), boxStyle);
+                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", boxStyle))
                 {
                     status = 0;
                 }
@@ -269,13 +270,13 @@ public class Pontuacao : MonoBehaviour {
             else if (status == 2)
             {
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
-                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Statistics", s1);
-                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Number of attempts: " + tentativasV.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Number of hits: " + correctV.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Number of errors: " + wrongV.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Last score: " + pontosV.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Highscore: " + recordeV.ToString(), s);
-                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", s))
+                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Statistics", boxStyle3);
+                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Number of attempts: " + tentativasV.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Number of hits: " + correctV.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Number of errors: " + wrongV.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Last score: " + pontosV.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Highscore: " + recordeV.ToString(), boxStyle);
+                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", boxStyle))
                 {
                     status = 0;
                 }
@@ -283,13 +284,13 @@ public class Pontuacao : MonoBehaviour {
             else if (status == 3)
             {
                 GUI.DrawTexture(new Rect(Screen.width / 4f, Screen.height / 1.25f, Screen.width / 2, Screen.height / 11), bt);
-                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Statistics", s1);
-                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Number of attempts: " + tentativasA.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Number of hits: " + correctA.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Number of errors: " + wrongA.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Last score: " + pontosA.ToString(), s);
-                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Highscore: " + recordeA.ToString(), s);
-                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", s))
+                GUI.Label(new Rect(0, Screen.height / 10, Screen.width, Screen.height / 3), "Statistics", boxStyle3);
+                GUI.Label(new Rect(0, Screen.height / 5f, Screen.width, Screen.height / 5), "Number of attempts: " + tentativasA.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 3.33f, Screen.width, Screen.height / 5), "Number of hits: " + correctA.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2.5f, Screen.width, Screen.height / 5), "Number of errors: " + wrongA.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 2f, Screen.width, Screen.height / 5), "Last score: " + pontosA.ToString(), boxStyle);
+                GUI.Label(new Rect(0, Screen.height / 1.66667f, Screen.width, Screen.height / 5), "Highscore: " + recordeA.ToString(), boxStyle);
+                if (GUI.Button(new Rect(0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", boxStyle))
                 {
                     status = 0;
                 }
