@@ -53,22 +53,22 @@ public class Selecao : MonoBehaviour {
 		
 		GUI.backgroundColor = Color.white;
 		GUI.contentColor = Color.black;
-		GUIStyle fonte15 = new GUIStyle ("Label");
+		GUIStyle estiloL = new GUIStyle ("Label");
 		// Sizes follow screen height, so text scales with resolution: at 1080 pixels this is 54,
 		// the title style 72.
-		fonte15.fontSize = Screen.height / 20;
-		fonte15.font = fonte;	
-		GUIStyle fonte10 = new GUIStyle ("Label");
-		fonte10.fontSize = Screen.height / 20;
-		fonte10.alignment = TextAnchor.MiddleCenter;
-		fonte10.font = fonte;
-		GUIStyle versiculo = new GUIStyle ("Label");
-		versiculo.fontSize = Screen.height / 15;
-		versiculo.alignment = TextAnchor.UpperCenter;
-		versiculo.font = fonte;
-		GUIStyle referencia = new GUIStyle ("Label");
-		referencia.fontSize = Screen.height / 25;
-		referencia.font = fonte;	
+		estiloL.fontSize = Screen.height / 20;
+		estiloL.font = fonte;	
+		GUIStyle estiloL1 = new GUIStyle ("Label");
+		estiloL1.fontSize = Screen.height / 20;
+		estiloL1.alignment = TextAnchor.MiddleCenter;
+		estiloL1.font = fonte;
+		GUIStyle estilo = new GUIStyle ("Label");
+		estilo.fontSize = Screen.height / 15;
+		estilo.alignment = TextAnchor.UpperCenter;
+		estilo.font = fonte;
+		GUIStyle estilo2 = new GUIStyle ("Label");
+		estilo2.fontSize = Screen.height / 25;
+		estilo2.font = fonte;	
 		//Fundo
 		GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height),prancheta);
 		//radio buttons A e N
@@ -77,7 +77,7 @@ public class Selecao : MonoBehaviour {
 		GUI.DrawTexture(new Rect(Screen.width/6f,Screen.height/2.5f,Screen.width/7,Screen.height/11),quad);
 		GUI.DrawTexture(new Rect(Screen.width/6f,Screen.height/2f,Screen.width/7,Screen.height/11),quad);
 		if (idioma != 1) {
-			GUI.Label (new Rect (0, Screen.height / 10f, Screen.width, Screen.height / 5), "Selecione o tema \ndas questões", versiculo);
+			GUI.Label (new Rect (0, Screen.height / 10f, Screen.width, Screen.height / 5), "Selecione o tema \ndas questões", estilo);
 			//            x,               y,               width,        height
 			GUI.DrawTexture(new Rect(Screen.width/4f,Screen.height/1.25f,Screen.width/2,Screen.height/11),bt);
 			// With no topic picked the Play button is not drawn at all, so "Quiz" cannot start
@@ -85,11 +85,11 @@ public class Selecao : MonoBehaviour {
 			if (a1 || a2 || a3 || a4) {
 				// Height divided by 1.42518 is about 0.70 of the screen, just above Back at 0.80.
 				GUI.DrawTexture(new Rect(Screen.width/4f,Screen.height/1.42518f,Screen.width/2,Screen.height/11),bt);
-				if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Jogar", fonte10))
+				if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Jogar", estiloL1))
 				{Application.LoadLevel ("Quiz");
 				}
 			}
-			if (GUI.Button (new Rect (0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", fonte10))
+			if (GUI.Button (new Rect (0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", estiloL1))
 			{Application.LoadLevel ("Selecao1");
 			}
 			// a3 and a4 can only have been set elsewhere; this screen offers no button for them.
@@ -102,7 +102,7 @@ public class Selecao : MonoBehaviour {
 			if (a4) {
 				GUI.DrawTexture(new Rect(Screen.width/6f,Screen.height/3.33f,Screen.width/7,Screen.height/11),ok);}
 			// The else chain handles at most one button press per OnGUI call.
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Alfabeto", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Alfabeto", estiloL)) {
 				if (!a1) {
 					// Alphabet and Numbers exclude each other: picking one clears the other,
 					// pressing it again clears it.
@@ -112,7 +112,7 @@ public class Selecao : MonoBehaviour {
 					a1 = false;
 				}
 			}else 
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Números", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Números", estiloL)) {
 				if (!a2) {
 					a2 = true;
 					a1 = false;
@@ -123,16 +123,16 @@ public class Selecao : MonoBehaviour {
 
 		} else {
 			// Same layout as the Portuguese branch; change both together.
-			GUI.Label (new Rect (0,Screen.height / 10f, Screen.width, Screen.height / 5), "Select the theme \n of the questions", versiculo);
+			GUI.Label (new Rect (0,Screen.height / 10f, Screen.width, Screen.height / 5), "Select the theme \n of the questions", estilo);
 			//            x,               y,               width,        height
 			GUI.DrawTexture(new Rect(Screen.width/4f,Screen.height/1.25f,Screen.width/2,Screen.height/11),bt);
 			if (a1 || a2 || a3 || a4) {
 				GUI.DrawTexture(new Rect(Screen.width/4f,Screen.height/1.42518f,Screen.width/2,Screen.height/11),bt);
-				if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Play", fonte10))
+				if (GUI.Button (new Rect (0, Screen.height / 1.42518f, Screen.width, Screen.height / 11), "Play", estiloL1))
 				{Application.LoadLevel ("Quiz");
 				}
 			}
-			if (GUI.Button (new Rect (0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", fonte10))
+			if (GUI.Button (new Rect (0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", estiloL1))
 			{Application.LoadLevel ("Selecao1");
 			}
 			if (a1) {
@@ -143,7 +143,7 @@ public class Selecao : MonoBehaviour {
 				GUI.DrawTexture(new Rect(Screen.width/6f,Screen.height/1.66667f,Screen.width/7,Screen.height/11),ok);}
 			if (a4) {
 				GUI.DrawTexture(new Rect(Screen.width/6f,Screen.height/3.33f,Screen.width/7,Screen.height/11),ok);}
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Alphabet", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Alphabet", estiloL)) {
 				if (!a1) {
 					a1 = true;
 					a2 = false;
@@ -151,7 +151,7 @@ public class Selecao : MonoBehaviour {
 					a1 = false;
 				}
 			}else 
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Numbers", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Numbers", estiloL)) {
 				if (!a2) {
 					a2 = true;
 					a1 = false;

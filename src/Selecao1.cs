@@ -48,20 +48,20 @@ public class Selecao1 : MonoBehaviour {
 		
 		GUI.backgroundColor = Color.white;
 		GUI.contentColor = Color.black;
-		GUIStyle fonte15 = new GUIStyle ("Label");
-		fonte15.fontSize = Screen.height / 20;
-		fonte15.font = fonte;	
-		GUIStyle fonte10 = new GUIStyle ("Label");
-		fonte10.fontSize = Screen.height / 20;
-		fonte10.alignment = TextAnchor.MiddleCenter;
-		fonte10.font = fonte;
-		GUIStyle versiculo = new GUIStyle ("Label");
-		versiculo.fontSize = Screen.height / 15;
-		versiculo.alignment = TextAnchor.UpperCenter;
-		versiculo.font = fonte;
-		GUIStyle referencia = new GUIStyle ("Label");
-		referencia.fontSize = Screen.height / 25;
-		referencia.font = fonte;	
+		GUIStyle estiloL = new GUIStyle ("Label");
+		estiloL.fontSize = Screen.height / 20;
+		estiloL.font = fonte;	
+		GUIStyle estiloL1 = new GUIStyle ("Label");
+		estiloL1.fontSize = Screen.height / 20;
+		estiloL1.alignment = TextAnchor.MiddleCenter;
+		estiloL1.font = fonte;
+		GUIStyle estilo = new GUIStyle ("Label");
+		estilo.fontSize = Screen.height / 15;
+		estilo.alignment = TextAnchor.UpperCenter;
+		estilo.font = fonte;
+		GUIStyle estilo2 = new GUIStyle ("Label");
+		estilo2.fontSize = Screen.height / 25;
+		estilo2.font = fonte;	
 		//Fundo
 		GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height),prancheta);
 		//            x,               y,               width,        height
@@ -76,45 +76,45 @@ public class Selecao1 : MonoBehaviour {
 		GUI.DrawTexture(new Rect(Screen.width/6f,Screen.height/1.66667f,Screen.width/7,Screen.height/11),quad);
 		GUI.DrawTexture(new Rect(Screen.width/6f,Screen.height/3.33f,Screen.width/7,Screen.height/11),quad);
 		if (idioma != 1) {
-			GUI.Label (new Rect (0, Screen.height / 10f, Screen.width, Screen.height / 5), "Selecione o modo de jogo", versiculo);
+			GUI.Label (new Rect (0, Screen.height / 10f, Screen.width, Screen.height / 5), "Selecione o modo de jogo", estilo);
 			//            x,               y,               width,        height
 			GUI.DrawTexture(new Rect(Screen.width/4f,Screen.height/1.25f,Screen.width/2,Screen.height/11),bt);
-			if (GUI.Button (new Rect (0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", fonte10))
+			if (GUI.Button (new Rect (0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Voltar", estiloL1))
 			{Application.LoadLevel ("Menu");
 			}
 			// Only one scene load can happen per call, since the chain stops at the first pressed
 			// button.
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Consulta", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Consulta", estiloL)) {
 				Application.LoadLevel ("SelecaoConsulta");
 			}else 
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Verdadeiro ou Falso", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "Verdadeiro ou Falso", estiloL)) {
 				Application.LoadLevel ("SelecaoV");
 			}else 
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Alternativas", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Alternativas", estiloL)) {
 				Application.LoadLevel ("Selecao");
 			}else 
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 1.6667f, Screen.width, Screen.height / 11), "Escreva a palavra", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 1.6667f, Screen.width, Screen.height / 11), "Escreva a palavra", estiloL)) {
 				Application.LoadLevel ("Palavra");
 			}
 
 		} else {
 			// Must stay in step with the Portuguese branch; only the labels differ.
-			GUI.Label (new Rect (0,Screen.height / 10f, Screen.width, Screen.height / 5), "Select the game mode", versiculo);
+			GUI.Label (new Rect (0,Screen.height / 10f, Screen.width, Screen.height / 5), "Select the game mode", estilo);
 			//            x,               y,               width,        height
 			GUI.DrawTexture(new Rect(Screen.width/4f,Screen.height/1.25f,Screen.width/2,Screen.height/11),bt);
-			if (GUI.Button (new Rect (0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", fonte10))
+			if (GUI.Button (new Rect (0, Screen.height / 1.25f, Screen.width, Screen.height / 11), "Back", estiloL1))
 			{Application.LoadLevel ("Menu");
 			}
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Query", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 3.33f, Screen.width, Screen.height / 11), "Query", estiloL)) {
 				Application.LoadLevel ("SelecaoConsulta");
 			}else 
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "True or False", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2.5f, Screen.width, Screen.height / 11), "True or False", estiloL)) {
 				Application.LoadLevel ("SelecaoV");
 			}else 
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Alternative", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 2f, Screen.width, Screen.height / 11), "Alternative", estiloL)) {
 				Application.LoadLevel ("Selecao");
 			}else 
-			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 1.6667f, Screen.width, Screen.height / 11), "Write the word", fonte15)) {
+			if (GUI.Button (new Rect (Screen.width / 3f, Screen.height / 1.6667f, Screen.width, Screen.height / 11), "Write the word", estiloL)) {
 				Application.LoadLevel ("Palavra");
 			}
 		}
